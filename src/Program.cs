@@ -19,11 +19,12 @@ namespace InsMigration
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            Initialize();
             Application.Run(new MigrationForm());
         }
 
         /// <summary>
-        /// Main never calls this, so _szAppPath stays empty until another caller does.
+        /// Main calls this at start to record the tool's own folder in _szAppPath.
         /// </summary>
         public static int Initialize()
         {
